@@ -1,0 +1,14 @@
+#!/usr/bin/env bash
+# Installs (as root, with apt-get) what the build, the tests and the program need, and starts
+# pcscd, which serves the virtual card readers of vsmartcard-vpcd.
+set -e
+packages="mono-complete xvfb xauth pcscd vsmartcard-vpcd"
+if ! dpkg -s $packages >/dev/null 2>&1; then
+    apt-get update
+    DEBIAN_FRONTEND=noninteractive apt-get install -y $packages
+fi
+if ! pgrep -x pcscd >/dev/null; then
+    mkdir -p /run/pcscd
+    pcscd
+    for i in $(seq 50); do [ -S /run/pcscd/pcscd.comm ] && break; sleep 0.1; done
+fi

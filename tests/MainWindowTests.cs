@@ -1,0 +1,100 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DemoSaobracajna.Tests
+{
+    public class MainWindowTests
+    {
+        private const string Done = "Kraj čitanja podataka!";
+
+        private static IEnumerable<TextBox> DataBoxes(Saobracajna form)
+        {
+            return new[] { "gbPodaciOSaobracajnoj", "groupBox2", "groupBox1" }
+                .SelectMany(g => Windows.Part<GroupBox>(form, g).Controls.OfType<TextBox>());
+        }
+
+        private static void Read(Saobracajna form)
+        {
+            Windows.Part<Button>(form, "btnProcitajSaobracajnu").PerformClick();
+            Windows.WaitFor(() => Windows.Part<TextBox>(form, "statusAKcije").Text == Done);
+        }
+
+        [Fact]
+        public void StartListsTheReadersAndSelectsTheFirst()
+        {
+            using (Saobracajna form = Windows.Open())
+            {
+                ComboBox readers = Windows.Part<ComboBox>(form, "cbCitaci");
+                Assert.Equal("Čitač elektronske saobraćajne dozvole", form.Text);
+                Assert.Equal(new object[] { "Virtual PCD 00 00", "Virtual PCD 00 01" }, readers.Items.Cast<object>());
+                Assert.Equal(0, readers.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void StartWithoutPcscdWarnsThatThereIsNoReader()
+        {
+            Windows.PcscdRunning(false);
+            try
+            {
+                Saobracajna form = null;
+                string text = Windows.Message(() => form = Windows.Open());
+                Assert.StartsWith("Nema instaliranih čitaca na racunaru!", text);
+                Assert.Empty(Windows.Part<ComboBox>(form, "cbCitaci").Items);
+                form.Dispose();
+            }
+            finally
+            {
+                Windows.PcscdRunning(true);
+            }
+        }
+
+        [Fact]
+        public void ReadFillsEveryBoxFromTheCard()
+        {
+            Dictionary<string, string> card = File.ReadAllLines(Path.Combine(Windows.Cards, "Virtual PCD 00 00.txt"))
+                .ToDictionary(l => l.Substring(0, l.IndexOf('=')), l => l.Substring(l.IndexOf('=') + 1));
+            using (Saobracajna form = Windows.Open())
+            {
+                Read(form);
+                List<TextBox> boxes = DataBoxes(form).ToList();
+                Assert.Equal(36, boxes.Count);
+                foreach (TextBox box in boxes)
+                {
+                    string field = box.Name.Substring(2);
+                    string expected = field == "competentAuthority" ? card["authorityIssuing"] + ", " + card["competentAuthority"]
+                        : field == "ZabranaOtudjenja" ? card["restrictionToChangeOwner"] : card[field];
+                    Assert.Equal(expected, box.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void ChosenReaderWithoutACardLeavesTheBoxesEmpty()
+        {
+            using (Saobracajna form = Windows.Open())
+            {
+                Read(form);
+                Assert.NotEqual("", Windows.Part<TextBox>(form, "tbregistrationNumberOfVehicle").Text);
+                Windows.Part<ComboBox>(form, "cbCitaci").SelectedIndex = 1;
+                string text = Windows.Message(() => Windows.Part<Button>(form, "btnProcitajSaobracajnu").PerformClick());
+                Assert.Equal("Saobraćajna se ne može pročitati!", text);
+                Windows.WaitFor(() => Windows.Part<TextBox>(form, "statusAKcije").Text == Done);
+                Assert.All(DataBoxes(form), box => Assert.Equal("", box.Text));
+            }
+        }
+
+        [Fact]
+        public void LogoShowsTheAbout()
+        {
+            using (Saobracajna form = Windows.Open())
+            {
+                string text = Windows.Message(() => Windows.Click(Windows.Part<PictureBox>(form, "pictureBox1")));
+                Assert.StartsWith("DEMO aplikacija", text);
+            }
+        }
+    }
+}
