@@ -471,7 +471,12 @@ namespace DemoSaobracajna
 				case 0: // Štampanje
 				printDialog1.Document = ppc.Document;
 				if (printDialog1.ShowDialog() == DialogResult.OK)
+				{
+					// Mono's preview control leaves its own controller on the document, which
+					// would print into the preview again; print through the usual one.
+					ppc.Document.PrintController = new PrintControllerWithStatusDialog(new StandardPrintController());
 					ppc.Document.Print();
+				}
 				break;
 
 				case 1: // Povećavanje preview-a

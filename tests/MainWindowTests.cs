@@ -1,5 +1,5 @@
+using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -8,18 +8,10 @@ namespace DemoSaobracajna.Tests
 {
     public class MainWindowTests
     {
-        private const string Done = "Kraj čitanja podataka!";
-
         private static IEnumerable<TextBox> DataBoxes(Saobracajna form)
         {
             return new[] { "gbPodaciOSaobracajnoj", "groupBox2", "groupBox1" }
                 .SelectMany(g => Windows.Part<GroupBox>(form, g).Controls.OfType<TextBox>());
-        }
-
-        private static void Read(Saobracajna form)
-        {
-            Windows.Part<Button>(form, "btnProcitajSaobracajnu").PerformClick();
-            Windows.WaitFor(() => Windows.Part<TextBox>(form, "statusAKcije").Text == Done);
         }
 
         [Fact]
@@ -55,11 +47,10 @@ namespace DemoSaobracajna.Tests
         [Fact]
         public void ReadFillsEveryBoxFromTheCard()
         {
-            Dictionary<string, string> card = File.ReadAllLines(Path.Combine(Windows.Cards, "Virtual PCD 00 00.txt"))
-                .ToDictionary(l => l.Substring(0, l.IndexOf('=')), l => l.Substring(l.IndexOf('=') + 1));
+            Dictionary<string, string> card = Windows.Card();
             using (Saobracajna form = Windows.Open())
             {
-                Read(form);
+                Windows.Read(form);
                 List<TextBox> boxes = DataBoxes(form).ToList();
                 Assert.Equal(36, boxes.Count);
                 foreach (TextBox box in boxes)
@@ -77,12 +68,12 @@ namespace DemoSaobracajna.Tests
         {
             using (Saobracajna form = Windows.Open())
             {
-                Read(form);
+                Windows.Read(form);
                 Assert.NotEqual("", Windows.Part<TextBox>(form, "tbregistrationNumberOfVehicle").Text);
                 Windows.Part<ComboBox>(form, "cbCitaci").SelectedIndex = 1;
                 string text = Windows.Message(() => Windows.Part<Button>(form, "btnProcitajSaobracajnu").PerformClick());
                 Assert.Equal("Saobraćajna se ne može pročitati!", text);
-                Windows.WaitFor(() => Windows.Part<TextBox>(form, "statusAKcije").Text == Done);
+                Windows.WaitFor(() => Windows.Part<TextBox>(form, "statusAKcije").Text == Windows.Done);
                 Assert.All(DataBoxes(form), box => Assert.Equal("", box.Text));
             }
         }
@@ -92,7 +83,7 @@ namespace DemoSaobracajna.Tests
         {
             using (Saobracajna form = Windows.Open())
             {
-                string text = Windows.Message(() => Windows.Click(Windows.Part<PictureBox>(form, "pictureBox1")));
+                string text = Windows.Message(() => Windows.Raise(Windows.Part<PictureBox>(form, "pictureBox1"), "OnClick", EventArgs.Empty));
                 Assert.StartsWith("DEMO aplikacija", text);
             }
         }

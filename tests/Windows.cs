@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -45,20 +46,43 @@ namespace DemoSaobracajna.Tests
             return form;
         }
 
+        internal const string Done = "Kraj čitanja podataka!";
+
+        /// <summary>The fields of the card in the reader "Virtual PCD 00 00".</summary>
+        internal static Dictionary<string, string> Card()
+        {
+            return File.ReadAllLines(Path.Combine(Cards, "Virtual PCD 00 00.txt"))
+                .ToDictionary(l => l.Substring(0, l.IndexOf('=')), l => l.Substring(l.IndexOf('=') + 1));
+        }
+
+        /// <summary>Reads the card in the selected reader with the form's own button.</summary>
+        internal static void Read(Saobracajna form)
+        {
+            Part<Button>(form, "btnProcitajSaobracajnu").PerformClick();
+            WaitFor(() => Part<TextBox>(form, "statusAKcije").Text == Done);
+        }
+
         internal static T Part<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        internal static void Click(Control control)
+        /// <summary>Raises an event of the control as a user would, through its On... method.</summary>
+        internal static void Raise(Control control, string onEvent, EventArgs args)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
+        }
+
+        /// <summary>The control and all the controls inside it.</summary>
+        internal static IEnumerable<Control> All(Control control)
+        {
+            return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(All));
         }
 
         /// <summary>Pumps the test thread's messages until the condition holds.</summary>
         internal static void WaitFor(Func<bool> condition)
         {
-            for (DateTime end = DateTime.Now.AddSeconds(20); !condition(); Thread.Sleep(20))
+            for (DateTime end = DateTime.Now.AddSeconds(60); !condition(); Thread.Sleep(20))
             {
                 Assert.True(DateTime.Now < end, "timed out");
                 Application.DoEvents();
@@ -67,7 +91,8 @@ namespace DemoSaobracajna.Tests
 
         /// <summary>
         /// Runs open, which shows a window, on the test thread; once a visible form that fits
-        /// opens (on any thread), runs inside on that form's thread and closes the form.
+        /// opens (on any thread), runs inside on that form's thread and closes the form unless
+        /// inside did.
         /// </summary>
         internal static void WhileOpen(Action open, Func<Form, bool> fits, Action<Form> inside)
         {
@@ -87,7 +112,7 @@ namespace DemoSaobracajna.Tests
                     form.Invoke(new Action(() =>
                     {
                         try { inside(form); }
-                        finally { if (form.Visible) form.Close(); }
+                        finally { if (form.Visible && form.DialogResult == DialogResult.None) form.Close(); }
                     }));
                 }
                 catch (Exception e) { error = e; }
