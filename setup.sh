@@ -8,14 +8,14 @@ if ! dpkg -s $packages >/dev/null 2>&1; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y $packages
 fi
-if ! pgrep -x pcscd >/dev/null; then
+if ! pidof pcscd >/dev/null; then
     mkdir -p /run/pcscd
     pcscd
     for i in $(seq 50); do [ -S /run/pcscd/pcscd.comm ] && break; sleep 0.1; done
 fi
-if ! pgrep -x cupsd >/dev/null; then
+if ! pidof cupsd >/dev/null; then
     cupsd
-    for i in $(seq 50); do lpstat -r >/dev/null 2>&1 && break; sleep 0.1; done
+    for i in $(seq 50); do lpstat -r | grep -q "is running" && break; sleep 0.1; done
 fi
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
 lpadmin -d PDF
