@@ -71,9 +71,8 @@ namespace DemoSaobracajna.Tests
                 Windows.Read(form);
                 Assert.NotEqual("", Windows.Part<TextBox>(form, "tbregistrationNumberOfVehicle").Text);
                 Windows.Part<ComboBox>(form, "cbCitaci").SelectedIndex = 1;
-                string text = Windows.Message(() => Windows.Part<Button>(form, "btnProcitajSaobracajnu").PerformClick());
+                string text = Windows.Message(() => Windows.Read(form));
                 Assert.Equal("Saobraćajna se ne može pročitati!", text);
-                Windows.WaitFor(() => Windows.Part<TextBox>(form, "statusAKcije").Text == Windows.Done);
                 Assert.All(DataBoxes(form), box => Assert.Equal("", box.Text));
             }
         }

@@ -17,7 +17,7 @@ namespace DemoSaobracajna.Tests
     /// </summary>
     internal static class Windows
     {
-        internal const string Done = "Kraj čitanja podataka!";
+        private const string Done = "Kraj čitanja podataka!";
         internal static readonly string Cards = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/cards"));
         /// <summary>pcsc-lite reaches pcscd through this link to its socket, so a test can take pcscd away.</summary>
         private static readonly string PcscdLink = Path.Combine(Path.GetTempPath(), "pcscd-test-" + System.Diagnostics.Process.GetCurrentProcess().Id);
