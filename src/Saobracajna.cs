@@ -191,7 +191,7 @@ namespace DemoSaobracajna
 
         /// <summary>
         /// Returns the names of the installed readers, or null if a PC/SC call fails. The context
-        /// is released only on the failure paths inside the established-context branch.
+        /// is released on every path once it is established.
         /// </summary>
         public string[] vratiListuCitaca()
         {
@@ -220,6 +220,7 @@ namespace DemoSaobracajna
                         // splitting. For example, "A\0B\0\0" becomes "A\0B", which gives ["A",
                         // "B"].
                         string readers = (System.Text.Encoding.ASCII.GetString(mszReaders, 0, Convert.ToInt32(pcchReaders))).Replace("\0\0", "");
+                        SCAPI.SCardReleaseContext(hContext);
                         return readers.Split(new char[] { '\0' });
                     }
                 }
@@ -380,9 +381,8 @@ namespace DemoSaobracajna
             }
             catch (Exception n)
             {
-                // The exception is rethrown on the worker thread, wrapping the full text of the
-                // original one. No handler in this form catches it.
-                throw new Exception(n.ToString());
+                // Shown here: an exception left on the worker thread would end the program.
+                MessageBox.Show(n.Message);
             }
 
         }

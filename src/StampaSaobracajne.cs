@@ -365,7 +365,7 @@ namespace DemoSaobracajna
 				if(dozvoluIzdaoF.Length > 3 && dozvoluIzdaoF.IndexOf(',') >= 0)
 				{
 					str1 = dozvoluIzdaoF.Substring(0,dozvoluIzdaoF.IndexOf(',')+1);
-					str2 = dozvoluIzdaoF.Substring(dozvoluIzdaoF.IndexOf(',')+2);				
+					str2 = dozvoluIzdaoF.Substring(Math.Min(dozvoluIzdaoF.IndexOf(',')+2, dozvoluIzdaoF.Length));				
 				}
 				else
 				{
@@ -452,6 +452,8 @@ namespace DemoSaobracajna
 				ev.Graphics.DrawString("Broj mesta za sedenje: " + brojSedistaSedenjeF, sFont, Brush11, pf11, strFmt);								
 				pf11 = new PointF(120,242);
 				ev.Graphics.DrawString("Broj mesta za stajanje: " + brojSedistaStajanjeF, sFont, Brush11, pf11, strFmt);								
+				sFont.Dispose(); sFont1.Dispose(); lFont.Dispose(); lFont1.Dispose(); sFont2.Dispose();
+				Brush11.Dispose(); blackPen11.Dispose(); strFmt.Dispose();
 			}
 			catch(Exception ex)
 			{
@@ -485,7 +487,8 @@ namespace DemoSaobracajna
 				break;
 
 				case 2: // Smanjivanje preview-a
-				ppc.Zoom = ppc.Zoom - 0.1;
+				// The zoom stays at 0.1 or above, as the preview control takes no zoom of 0 or less.
+				ppc.Zoom = Math.Max(ppc.Zoom - 0.1, 0.1);
 				break;
 
 				case 3: // Vraćanje početnog uvećanja preview-a

@@ -78,6 +78,15 @@ namespace DemoSaobracajna.Tests
         }
 
         [Fact]
+        public void ClosingTheWindowDuringAReadShowsTheErrorAndTheProgramGoesOn()
+        {
+            Saobracajna form = Windows.Open();
+            Windows.Part<Button>(form, "btnProcitajSaobracajnu").PerformClick();
+            string text = Windows.Message(() => form.Close());
+            Assert.Contains("Invoke", text);
+        }
+
+        [Fact]
         public void LogoShowsTheAbout()
         {
             using (Saobracajna form = Windows.Open())

@@ -86,6 +86,9 @@ namespace DemoSaobracajna.Tests
                     Assert.Equal(0.4, ppc.Zoom, 6);
                     Tool(preview, 3);
                     Assert.Equal(0.5, ppc.Zoom, 6);
+                    for (int i = 0; i < 6; i++)
+                        Tool(preview, 2);
+                    Assert.Equal(0.1, ppc.Zoom, 6);
                 });
             }
         }
