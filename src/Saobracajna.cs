@@ -329,7 +329,7 @@ namespace DemoSaobracajna
                     dn = competentAuthority.Replace("\0", "") + ", " + authorityIssuing.Replace("\0", "");
 
                     setstateIssuing(documentData.stateIssuing);
-                    settbauthorityIssuing(dn);
+                    settbcompetentAuthority(dn);
                     settbissuingDate(documentData.issuingDate);
                     settbexpiryDate(documentData.expiryDate);
                     settbunambiguousNumber(documentData.unambiguousNumber);
@@ -369,7 +369,7 @@ namespace DemoSaobracajna
                     settbnumberOfSeats(vehicleData.numberOfSeats);
                     settbnumberOfStandingPlaces(vehicleData.numberOfStandingPlaces);
                     setmaximumNetPower(vehicleData.maximumNetPower);
-                    semaximumPermissibleLadenMass(vehicleData.maximumPermissibleLadenMass);
+                    setmaximumPermissibleLadenMass(vehicleData.maximumPermissibleLadenMass);
                     setvehicleLoad(vehicleData.vehicleLoad);
                     setnumberOfAxles(vehicleData.numberOfAxles);
                     settypeApprovalNumber(vehicleData.typeApprovalNumber);
@@ -418,7 +418,7 @@ namespace DemoSaobracajna
         private void resetujpolja()
         {
             setTextStatusCitanja("");
-            settbauthorityIssuing("");
+            settbcompetentAuthority("");
             settbissuingDate("");
             settbnumberOfStandingPlaces("");
             settbnumberOfSeats("");
@@ -454,7 +454,7 @@ namespace DemoSaobracajna
             setusersPersonalNo("");
             setengineIDNumber("");
             setmaximumNetPower("");
-            semaximumPermissibleLadenMass("");
+            setmaximumPermissibleLadenMass("");
             setvehicleLoad("");
             setnumberOfAxles("");
             settypeApprovalNumber("");
@@ -534,11 +534,11 @@ namespace DemoSaobracajna
                 this.tbvehicleLoad.Text = text;
             }
         }
-        private void semaximumPermissibleLadenMass(string text)
+        private void setmaximumPermissibleLadenMass(string text)
         {
             if (this.tbmaximumPermissibleLadenMass.InvokeRequired)
             {
-                this.tbmaximumPermissibleLadenMass.Invoke(new Action<string>(semaximumPermissibleLadenMass), new object[] { text });
+                this.tbmaximumPermissibleLadenMass.Invoke(new Action<string>(setmaximumPermissibleLadenMass), new object[] { text });
             }
             else
             {
@@ -899,14 +899,13 @@ namespace DemoSaobracajna
             }
         }
         /// <summary>
-        /// Named for authorityIssuing but writes tbcompetentAuthority, which shows the combined
-        /// authority string built in WorkThreadFunction.
+        /// Shows the combined authority string built in WorkThreadFunction.
         /// </summary>
-        private void settbauthorityIssuing(string text)
+        private void settbcompetentAuthority(string text)
         {
             if (this.tbcompetentAuthority.InvokeRequired)
             {
-                this.tbcompetentAuthority.Invoke(new Action<string>(settbauthorityIssuing), new object[] { text });
+                this.tbcompetentAuthority.Invoke(new Action<string>(settbcompetentAuthority), new object[] { text });
             }
             else
             {
@@ -918,13 +917,13 @@ namespace DemoSaobracajna
         /// </summary>
         private void setTextStatusCitanja(string text)
         {
-            if (this.statusAKcije.InvokeRequired)
+            if (this.statusAkcije.InvokeRequired)
             {
-                this.statusAKcije.Invoke(new Action<string>(setTextStatusCitanja), new object[] { text });
+                this.statusAkcije.Invoke(new Action<string>(setTextStatusCitanja), new object[] { text });
             }
             else
             {
-                this.statusAKcije.Text = text;
+                this.statusAkcije.Text = text;
             }
         }
 
@@ -1039,7 +1038,7 @@ namespace DemoSaobracajna
             this.cbCitaci = new System.Windows.Forms.ComboBox();
             this.label8 = new System.Windows.Forms.Label();
             this.btnProcitajSaobracajnu = new System.Windows.Forms.Button();
-            this.statusAKcije = new System.Windows.Forms.TextBox();
+            this.statusAkcije = new System.Windows.Forms.TextBox();
             this.gbPodaciOSaobracajnoj = new System.Windows.Forms.GroupBox();
             this.label31 = new System.Windows.Forms.Label();
             this.tbcompetentAuthority = new System.Windows.Forms.TextBox();
@@ -1154,16 +1153,16 @@ namespace DemoSaobracajna
             this.btnProcitajSaobracajnu.UseVisualStyleBackColor = true;
             this.btnProcitajSaobracajnu.Click += new System.EventHandler(this.btnProcitajSaobracajnu_Click);
             // 
-            // statusAKcije
+            // statusAkcije
             // 
-            this.statusAKcije.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.statusAKcije.Location = new System.Drawing.Point(0, 535);
-            this.statusAKcije.Name = "statusAKcije";
-            this.statusAKcije.ReadOnly = true;
-            this.statusAKcije.Size = new System.Drawing.Size(868, 20);
-            this.statusAKcije.TabIndex = 27;
-            this.statusAKcije.TabStop = false;
-            this.statusAKcije.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.statusAkcije.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.statusAkcije.Location = new System.Drawing.Point(0, 535);
+            this.statusAkcije.Name = "statusAkcije";
+            this.statusAkcije.ReadOnly = true;
+            this.statusAkcije.Size = new System.Drawing.Size(868, 20);
+            this.statusAkcije.TabIndex = 27;
+            this.statusAkcije.TabStop = false;
+            this.statusAkcije.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // gbPodaciOSaobracajnoj
             // 
@@ -1992,7 +1991,7 @@ namespace DemoSaobracajna
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.btnOdstampaj);
             this.Controls.Add(this.gbPodaciOSaobracajnoj);
-            this.Controls.Add(this.statusAKcije);
+            this.Controls.Add(this.statusAkcije);
             this.Controls.Add(this.cbCitaci);
             this.Controls.Add(this.label8);
             this.Controls.Add(this.btnProcitajSaobracajnu);
@@ -2023,7 +2022,7 @@ namespace DemoSaobracajna
         private System.Windows.Forms.ComboBox cbCitaci;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Button btnProcitajSaobracajnu;
-        private System.Windows.Forms.TextBox statusAKcije;
+        private System.Windows.Forms.TextBox statusAkcije;
         private System.Windows.Forms.GroupBox gbPodaciOSaobracajnoj;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label13;

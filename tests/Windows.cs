@@ -58,7 +58,7 @@ namespace DemoSaobracajna.Tests
         internal static void Read(Saobracajna form)
         {
             Part<Button>(form, "btnProcitajSaobracajnu").PerformClick();
-            WaitFor(() => Part<TextBox>(form, "statusAKcije").Text == Done);
+            WaitFor(() => Part<TextBox>(form, "statusAkcije").Text == Done);
         }
 
         internal static T Part<T>(object form, string name)
