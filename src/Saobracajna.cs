@@ -318,18 +318,13 @@ namespace DemoSaobracajna
                 // silently, and reading continues with the next one.
                 if (registration.ReadDocumentData(out documentData) == 0)
                 {
-                    string authorityIssuing, competentAuthority;
-                    string dn;
-                    // The two values are assigned crosswise. dn starts with the chip's
-                    // authorityIssuing value, followed by competentAuthority.
-                    competentAuthority = documentData.authorityIssuing;
-                    authorityIssuing = documentData.competentAuthority;
+                    // The chip's authorityIssuing value comes first, then competentAuthority.
                     // Embedded NULs are removed from both parts before joining. For example,
                     // "X\0\0" and "Y" give "X, Y".
-                    dn = competentAuthority.Replace("\0", "") + ", " + authorityIssuing.Replace("\0", "");
+                    string authority = documentData.authorityIssuing.Replace("\0", "") + ", " + documentData.competentAuthority.Replace("\0", "");
 
                     setstateIssuing(documentData.stateIssuing);
-                    settbcompetentAuthority(dn);
+                    settbcompetentAuthority(authority);
                     settbissuingDate(documentData.issuingDate);
                     settbexpiryDate(documentData.expiryDate);
                     settbunambiguousNumber(documentData.unambiguousNumber);
@@ -364,7 +359,7 @@ namespace DemoSaobracajna
                     settbvehicleCategory(vehicleData.vehicleCategory);
                     settbvehicleMass(vehicleData.vehicleMass);
                     settbengineCapacity(vehicleData.engineCapacity);
-                    settbtypeOfFuel(vehicleData.typeOfFuel); ;
+                    settbtypeOfFuel(vehicleData.typeOfFuel);
                     settbcolourOfVehicle(vehicleData.colourOfVehicle);
                     settbnumberOfSeats(vehicleData.numberOfSeats);
                     settbnumberOfStandingPlaces(vehicleData.numberOfStandingPlaces);
