@@ -929,51 +929,49 @@ namespace DemoSaobracajna
         /// </summary>
         private void odstampajSaobracajnu()
         {
-            string brreg, nadls, datizd, dativ, ju, sjut, upravuk, srv, vv, vu, vi, ff, im, brsaob, boja, brmot, snaga, zmot, masa, dmasa, bpvu, tip, kat, gorivo, smesta, memesta, vz, mstaj, zo, koi, si, am, sz, ns, pv, vt;
-            vt = tbvehicleType.Text;
-            sz = tbstateIssuing.Text;
-            koi = tbownersPersonalNo.Text;
-            si = tbusersPersonalNo.Text;
-            am = tbvehicleLoad.Text;
-            ns = tbnumberOfAxles.Text;
-            pv = tbtypeApprovalNumber.Text;
-            vv = tbpowerWeightRatio.Text;
+            string registarskaOznaka, dozvoluIzdao, datumIzdavanja, datumIsteka, brojDozvole, serijskiBroj, ime, vlasnik, odnosSnagaMasa, korisnik, imeKorisnika, adresa, adresaKorisnika, datumPrveRegistracije, marka, model, godineProizvodnje, boja, brojSasije, brojMotora, snagaMotora, zapreminaMotora, masa, ukupnaMasa, pogonskoGorivo, kategorija, brojSedistaSedenje, brojSedistaStajanje, zabranaOtudjenja, jmbgVlasnika, jmbgKorisnika, nosivostVozila, drzavaIzdavanja, brojOsovina, homologacijskaOznaka, tip;
+            tip = tbvehicleType.Text;
+            drzavaIzdavanja = tbstateIssuing.Text;
+            jmbgVlasnika = tbownersPersonalNo.Text;
+            jmbgKorisnika = tbusersPersonalNo.Text;
+            nosivostVozila = tbvehicleLoad.Text;
+            brojOsovina = tbnumberOfAxles.Text;
+            homologacijskaOznaka = tbtypeApprovalNumber.Text;
+            odnosSnagaMasa = tbpowerWeightRatio.Text;
 
-            // The short local names do not follow the fields they hold (for example, boja holds
-            // the vehicle make). Only the argument position in the StampaSaobracajne call matters.
-            brreg = tbregistrationNumberOfVehicle.Text;
-            ju = tbunambiguousNumber.Text;
-            datizd = tbissuingDate.Text;
-            dativ = tbexpiryDate.Text;
-            nadls = tbcompetentAuthority.Text;
-            sjut = tbserialNumber.Text;
-            srv = tbownersSurnameOrBusinessName.Text;
-            upravuk = tbownerName.Text;
-            ff = tbownerAddress.Text;
-            vu = tbusersSurnameOrBusinessName.Text;
-            vi = tbusersName.Text;
-            im = tbusersAddress.Text;
-            brsaob = tbdateOfFirstRegistration.Text;
-            boja = tbvehicleMake.Text;
-            brmot = tbcommercialDescription.Text;
-            snaga = tbyearOfProduction.Text;
-            zmot = tbcolourOfVehicle.Text;
-            masa = tbvehicleIDNumber.Text;
-            dmasa = tbengineIDNumber.Text;
-            bpvu = tbmaximumNetPower.Text;
-            tip = tbengineCapacity.Text;
-            kat = tbvehicleMass.Text;
-            gorivo = tbmaximumPermissibleLadenMass.Text;
-            memesta = tbvehicleCategory.Text;
-            smesta = tbtypeOfFuel.Text;
-            vz = tbnumberOfSeats.Text;
-            mstaj = tbnumberOfStandingPlaces.Text;
-            zo = tbZabranaOtudjenja.Text;
+            registarskaOznaka = tbregistrationNumberOfVehicle.Text;
+            brojDozvole = tbunambiguousNumber.Text;
+            datumIzdavanja = tbissuingDate.Text;
+            datumIsteka = tbexpiryDate.Text;
+            dozvoluIzdao = tbcompetentAuthority.Text;
+            serijskiBroj = tbserialNumber.Text;
+            vlasnik = tbownersSurnameOrBusinessName.Text;
+            ime = tbownerName.Text;
+            adresa = tbownerAddress.Text;
+            korisnik = tbusersSurnameOrBusinessName.Text;
+            imeKorisnika = tbusersName.Text;
+            adresaKorisnika = tbusersAddress.Text;
+            datumPrveRegistracije = tbdateOfFirstRegistration.Text;
+            marka = tbvehicleMake.Text;
+            model = tbcommercialDescription.Text;
+            godineProizvodnje = tbyearOfProduction.Text;
+            boja = tbcolourOfVehicle.Text;
+            brojSasije = tbvehicleIDNumber.Text;
+            brojMotora = tbengineIDNumber.Text;
+            snagaMotora = tbmaximumNetPower.Text;
+            zapreminaMotora = tbengineCapacity.Text;
+            masa = tbvehicleMass.Text;
+            ukupnaMasa = tbmaximumPermissibleLadenMass.Text;
+            kategorija = tbvehicleCategory.Text;
+            pogonskoGorivo = tbtypeOfFuel.Text;
+            brojSedistaSedenje = tbnumberOfSeats.Text;
+            brojSedistaStajanje = tbnumberOfStandingPlaces.Text;
+            zabranaOtudjenja = tbZabranaOtudjenja.Text;
             try
             {
                 // Arguments are positional strings. Reordering them, or the assignments above,
                 // silently moves values to other places on the printed form.
-                StampaSaobracajne saobr = new StampaSaobracajne(this,brreg,nadls,datizd,dativ,ju,sjut,srv,upravuk,ff,vu,vi,im,brsaob,boja,brmot,snaga,zmot,masa,dmasa,bpvu,tip,kat,gorivo,memesta,smesta,vz,mstaj,zo,sz,koi,si,am,ns,pv,vv,vt);
+                StampaSaobracajne saobr = new StampaSaobracajne(this,registarskaOznaka,dozvoluIzdao,datumIzdavanja,datumIsteka,brojDozvole,serijskiBroj,vlasnik,ime,adresa,korisnik,imeKorisnika,adresaKorisnika,datumPrveRegistracije,marka,model,godineProizvodnje,boja,brojSasije,brojMotora,snagaMotora,zapreminaMotora,masa,ukupnaMasa,kategorija,pogonskoGorivo,brojSedistaSedenje,brojSedistaStajanje,zabranaOtudjenja,drzavaIzdavanja,jmbgVlasnika,jmbgKorisnika,nosivostVozila,brojOsovina,homologacijskaOznaka,odnosSnagaMasa,tip);
                 saobr.ShowDialog();
             }
             catch (Exception q)
@@ -981,7 +979,7 @@ namespace DemoSaobracajna
                 // Any exception from building or showing the print form is reported as a printer
                 // problem, followed by the raw exception message.
                 MessageBox.Show("Greška u pripremi štampe. Prverite da li je instaliran štampač!", "UPOZORENJE", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                MessageBox.Show(q.Message.ToString());
+                MessageBox.Show(q.Message);
             }
 
         }

@@ -17,7 +17,7 @@ namespace DemoSaobracajna
 		private string datumIzdavanjaF;
 		private string datumIstekaF;
 		private string brojDozvoleF;
-		private string serijskiBorjF;
+		private string serijskiBrojF;
 		private string vlasnikF;
 		private string imeF;
 		private string adresaF;
@@ -46,7 +46,7 @@ namespace DemoSaobracajna
 		private string nosivostVozilaF;
 		private string brojOsovinaF;
 		private string homologacijskaOznakaF;
-		private string odnosSnagaMorotF;
+		private string odnosSnagaMasaF;
 		private string tipF;
 
 		private System.Windows.Forms.Panel panel1;
@@ -75,7 +75,7 @@ namespace DemoSaobracajna
 			string datumIzdavanja,
 			string datumIsteka,
 			string brojDozvole,
-			string serijskiBorj,
+			string serijskiBroj,
 			string vlasnik,
 			string ime,
 			string adresa,
@@ -104,7 +104,7 @@ namespace DemoSaobracajna
 			string nosivostVozila,
 			string brojOsovina,
 			string homologacijskaOznaka,
-			string odnosSnagaMorot,
+			string odnosSnagaMasa,
 			string tip)
 		{
 			InitializeComponent();
@@ -114,7 +114,7 @@ namespace DemoSaobracajna
 			this.datumIzdavanjaF = datumIzdavanja;
 			this.datumIstekaF = datumIsteka;
 			this.brojDozvoleF = brojDozvole;
-			this.serijskiBorjF = serijskiBorj;
+			this.serijskiBrojF = serijskiBroj;
 			this.vlasnikF = vlasnik;
 			this.imeF = ime;
 			this.adresaF = adresa;
@@ -143,7 +143,7 @@ namespace DemoSaobracajna
 			this.nosivostVozilaF = nosivostVozila;
 			this.brojOsovinaF = brojOsovina;
 			this.homologacijskaOznakaF = homologacijskaOznaka;
-			this.odnosSnagaMorotF = odnosSnagaMorot;
+			this.odnosSnagaMasaF = odnosSnagaMasa;
 			this.tipF = tip;
 			// This must run after InitializeComponent, because it assigns the document to ppc. It
 			// must also run after the fields are set, because the document name uses the plate.
@@ -387,7 +387,7 @@ namespace DemoSaobracajna
 				pf11 = new PointF(10,76);
 				ev.Graphics.DrawString("Broj saobraćajne: " + brojDozvoleF, sFont, Brush11, pf11, strFmt);								
 				pf11 = new PointF(10,83);
-				ev.Graphics.DrawString("Serijski broj: " + serijskiBorjF, sFont, Brush11, pf11, strFmt);												
+				ev.Graphics.DrawString("Serijski broj: " + serijskiBrojF, sFont, Brush11, pf11, strFmt);												
 				
 				// Podaci o vlasniku
 				pf11 = new PointF(10,95);
@@ -437,7 +437,7 @@ namespace DemoSaobracajna
 				pf11 = new PointF(120,214);
 				ev.Graphics.DrawString("Nosivost: " + nosivostVozilaF, sFont, Brush11, pf11, strFmt);								
 				pf11 = new PointF(10,221);
-				ev.Graphics.DrawString("Odnos snaga/masa: " + odnosSnagaMorotF, sFont, Brush11, pf11, strFmt);								
+				ev.Graphics.DrawString("Odnos snaga/masa: " + odnosSnagaMasaF, sFont, Brush11, pf11, strFmt);								
 				pf11 = new PointF(120,221);
 				// The label is split over two rows, at y = 221 and y = 228, so it fits the right
 				// column beside the left-hand values.
