@@ -202,7 +202,7 @@ namespace DemoSaobracajna
 
             // Starts at 0 so that the first SCardListReaders call only reports the needed size,
             // counted in characters including terminators.
-            uint pcchReaders = Convert.ToUInt32(0);
+            uint pcchReaders = 0;
             rv = SCAPI.SCardEstablishContext(0, null, null, ref hContext);
             if (0 == rv)
             {
@@ -219,7 +219,7 @@ namespace DemoSaobracajna
                         // ended by a double NUL. Removing "\0\0" drops the final terminator before
                         // splitting. For example, "A\0B\0\0" becomes "A\0B", which gives ["A",
                         // "B"].
-                        string readers = (System.Text.Encoding.ASCII.GetString(mszReaders, 0, Convert.ToInt32(pcchReaders))).Replace("\0\0", "");
+                        string readers = Encoding.ASCII.GetString(mszReaders, 0, Convert.ToInt32(pcchReaders)).Replace("\0\0", "");
                         SCAPI.SCardReleaseContext(hContext);
                         return readers.Split(new char[] { '\0' });
                     }
