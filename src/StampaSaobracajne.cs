@@ -269,7 +269,7 @@ namespace DemoSaobracajna
 			this.KeyPreview = true;
 			this.Name = "StampaSaobracajne";
 			this.Text = "Štampa saobraćajne dozvole";
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.StampaLica_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.StampaSaobracajne_KeyDown);
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();
 			this.panel2.ResumeLayout(false);
@@ -335,11 +335,7 @@ namespace DemoSaobracajna
 				//Draw line under the title
 				Pen blackPen11 = new Pen(Color.Black, 1);
 				// The rule sits at y = 25, below the 26 pt title drawn at y = 10.
-				float x11 = 10;
-				float y11 = 25;
-				float x21 = 190;
-				float y21 = 25;
-				ev.Graphics.DrawLine(blackPen11, x11,y11, x21, y21); 		
+				ev.Graphics.DrawLine(blackPen11, 10, 25, 190, 25); 		
 
 				// Naslov
 				PointF pf11 = new PointF(10,10);
@@ -498,7 +494,7 @@ namespace DemoSaobracajna
 
 			}
 		}
-		private void StampaLica_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void StampaSaobracajne_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			// KeyPreview is set to true, so the form receives Escape even while the preview
 			// control has focus.
