@@ -969,8 +969,8 @@ namespace DemoSaobracajna
             zabranaOtudjenja = tbZabranaOtudjenja.Text;
             try
             {
-                // Arguments are positional strings. Reordering them, or the assignments above,
-                // silently moves values to other places on the printed form.
+                // Arguments are positional strings, each named after the parameter it fills.
+                // Reordering them silently moves values to other places on the printed form.
                 StampaSaobracajne saobr = new StampaSaobracajne(this,registarskaOznaka,dozvoluIzdao,datumIzdavanja,datumIsteka,brojDozvole,serijskiBroj,vlasnik,ime,adresa,korisnik,imeKorisnika,adresaKorisnika,datumPrveRegistracije,marka,model,godineProizvodnje,boja,brojSasije,brojMotora,snagaMotora,zapreminaMotora,masa,ukupnaMasa,kategorija,pogonskoGorivo,brojSedistaSedenje,brojSedistaStajanje,zabranaOtudjenja,drzavaIzdavanja,jmbgVlasnika,jmbgKorisnika,nosivostVozila,brojOsovina,homologacijskaOznaka,odnosSnagaMasa,tip);
                 saobr.ShowDialog();
             }
