@@ -158,7 +158,7 @@ namespace DemoSaobracajna
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Saobracajna_Load(object sender, EventArgs e)
         {
             try
             {
@@ -1995,7 +1995,7 @@ namespace DemoSaobracajna
             this.Name = "Saobracajna";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Čitač elektronske saobraćajne dozvole";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Saobracajna_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Saobracajna_FormClosing);
             this.gbPodaciOSaobracajnoj.ResumeLayout(false);
             this.gbPodaciOSaobracajnoj.PerformLayout();
